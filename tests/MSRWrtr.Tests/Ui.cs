@@ -12,7 +12,7 @@ namespace MSRWrtr.Tests
     // drives the forms as a user would: answers the message boxes and dialogs that a call opens
     static class Ui
     {
-        const BindingFlags Inside = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
+        const BindingFlags Inside = BindingFlags.NonPublic | BindingFlags.Instance;
 
         // runs act; every message box it shows is closed and its text returned, any other form it shows goes to dialog once
         public static List<string> Run(Action act, Action<Form> dialog = null)
