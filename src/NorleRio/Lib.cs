@@ -6,7 +6,7 @@ namespace NorleRio
     {
         public static bool IsNumber(string t)
         {
-            Regex r = new Regex("^-?[0-9][0-9]+$");
+            Regex r = new Regex("^-?[0-9]+$");
             return r.IsMatch(t);
         }
     }
