@@ -275,7 +275,7 @@ namespace MSRWrtr
 		{
 			try
 			{
-				string site, cps, date;
+				string site;
 				string data=string.Empty;
 				bool bRetVal = false;
 	
